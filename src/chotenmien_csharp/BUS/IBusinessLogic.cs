@@ -1,0 +1,7 @@
+namespace ChoTenMien.BUS
+{
+    public interface IBusinessLogic
+    {
+        void Invoke();
+    }
+}
