@@ -43,6 +43,7 @@ namespace ChoTenMien.BUS
             Kh.GioiTinh = int.Parse(ResultSet.Tables[0].Rows[0]["GioiTinh"].ToString());
             Kh.NgaySinh = ResultSet.Tables[0].Rows[0]["NgaySinh"].ToString();
             Kh.DiaChi = ResultSet.Tables[0].Rows[0]["DiaChi"].ToString();
+            Kh.LoaiKhachHang = new LoaiKhachHang();
             Kh.LoaiKhachHang.TenLoaiKhachHang = ResultSet.Tables[0].Rows[0]["TenLoaiKhachHang"].ToString();
         }
 

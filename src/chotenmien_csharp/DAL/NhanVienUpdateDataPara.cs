@@ -33,6 +33,7 @@ namespace ChoTenMien.DAL
                 new SqlParameter("@MatKhau",this.NV.MatKhau),
                 new SqlParameter("@LoaiNhanVienId",NV.LoaiNhanVienId),
                 new SqlParameter("@HoTen",this.NV.HoTen),
+                new SqlParameter("@Email",this.NV.Email),
                 new SqlParameter("@DiaChi",this.NV.DiaChi),
                 new SqlParameter("@isDelete",this.NV.IsDelete)
             };
