@@ -2,6 +2,8 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using ChoTenMien.BUS;
+using ChoTenMien.DAO;
 
 namespace ChoTenMien
 {
@@ -9,14 +11,36 @@ namespace ChoTenMien
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-           
+            if (!IsPostBack)
+            {
+                string[] gioitinh = { "Nam", "Nữ" };
+
+                ddlGioiTinh.DataSource = gioitinh;
+                ddlGioiTinh.DataBind();
+            }
 
         }
 
         protected void btnDangKy_Click(object sender, EventArgs e)
         {
+            if (IsValid)
+            {
+                KhachHang kh = new KhachHang();
+                ProcessKhachHang bs = new ProcessKhachHang();
 
-           
+                kh.TaiKhoan = txtTenDangNhap.Text;
+                kh.MatKhau = txtMatKhau.Text;
+                kh.HoTen = txtHoTen.Text;
+                kh.GioiTinh = ddlGioiTinh.SelectedItem.Text == "Nam" ? 0 : 1;
+                kh.NgaySinh = CalendarNgaySinh.SelectedDate.ToShortDateString();
+                kh.DiaChi = txtDiaChi.Text;
+                // khách hàng đăng ký nhận loại khách hàng thường (Id 1)
+                kh.LoaiKhachHangId = 1;
+
+                bs.Kh = kh;
+                bs.Add();
+                labelThongBao.Text = "Đăng ký thành công";
+            }
         }
     }
 }

@@ -18,6 +18,7 @@ namespace ChoTenMien.TRANG_QUAN_LY
             {
                 txtTenDangNhap.Focus();
                 LoadDropDownList();
+                LoadKhachHangById();
             }
         }
 
@@ -68,6 +69,8 @@ namespace ChoTenMien.TRANG_QUAN_LY
                 kh.MatKhau = txtMatKhau.Text;
                 kh.LoaiKhachHangId = int.Parse(ddlLoaiKhachHang.SelectedItem.Value);
                 kh.HoTen = txtHoTen.Text;
+                kh.GioiTinh = ddlGioiTinh.SelectedItem.Text == "Nam" ? 0 : 1;
+                kh.NgaySinh = calNgaySinh.SelectedDate.ToShortDateString();
                 kh.DiaChi = txtDiaChi.Text;
                 kh.IsDelete = (chkXoaKhachHang.Checked ? 1 : 0) == 1;
 
@@ -77,6 +80,26 @@ namespace ChoTenMien.TRANG_QUAN_LY
 
                 labelThongBao.Text = "Cập nhật thành công";
             }
+        }
+        private void LoadKhachHangById()
+        {
+            if (Request.QueryString["Id"] == null)
+                return;
+
+            KhachHang kh = new KhachHang();
+            kh.Id = int.Parse(Request.QueryString["Id"]);
+
+            ProcessKhachHang bs = new ProcessKhachHang();
+            bs.Kh = kh;
+            bs.SelectById();
+
+            txtTenDangNhap.Text = bs.Kh.TaiKhoan;
+            txtMatKhau.Text = bs.Kh.MatKhau;
+            txtHoTen.Text = bs.Kh.HoTen;
+            txtDiaChi.Text = bs.Kh.DiaChi;
+            ddlGioiTinh.SelectedIndex = bs.Kh.GioiTinh;
+            calNgaySinh.SelectedDate = DateTime.Parse(bs.Kh.NgaySinh);
+            calNgaySinh.VisibleDate = calNgaySinh.SelectedDate;
         }
     }
 }
