@@ -40,7 +40,7 @@ INSERT INTO NhanVien (Id, TaiKhoan, MatKhau, LoaiNhanVienId, HoTen, Email, DiaCh
 VALUES (1, 'admin', 'admin123', 1, 'Quản trị viên', 'admin@chotenmien.vn', 'Hà Nội');
 INSERT INTO LoaiKhachHang (Id, TenLoaiKhachHang) VALUES (1, 'Thường'), (2, 'Thân thiết');
 INSERT INTO KhachHang (Id, TaiKhoan, MatKhau, HoTen, GioiTinh, NgaySinh, DiaChi, LoaiKhachHangId)
-VALUES (1, 'khachhang', 'khachhang123', 'Nguyễn Văn An', 0, '05/20/1990', 'Hồ Chí Minh', 1);
+VALUES (1, 'khachhang', 'khachhang123', 'Nguyễn Văn An', 0, '20/05/1990', 'Hồ Chí Minh', 1);
 
 DELIMITER //
 

@@ -2,7 +2,7 @@
 <asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <h2>Đăng ký</h2>
     <p>Tài khoản: <asp:TextBox ID="txtTenDangNhap" runat="server" /></p>
-    <p>Mật khẩu: <asp:TextBox ID="txtMatKhau" runat="server" TextMode="Password" /></p>
+    <p>Mật khẩu: <asp:TextBox ID="txtMatKhau" runat="server" /></p>
     <p>Họ tên: <asp:TextBox ID="txtHoTen" runat="server" /></p>
     <p>Giới tính: <asp:DropDownList ID="ddlGioiTinh" runat="server" /></p>
     <p>Ngày sinh: <asp:Calendar ID="CalendarNgaySinh" runat="server" /></p>
