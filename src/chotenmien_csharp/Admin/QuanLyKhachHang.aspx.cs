@@ -33,7 +33,7 @@ namespace ChoTenMien.ADMIN
 
         protected void btnThemKhachHang_Click(object sender, EventArgs e)
         {
-            Response.Redirect("ChiTietKhachHang.aspx?Id="+1);
+            Response.Redirect("ChiTietKhachHang.aspx");
         }
     }
 }

@@ -31,7 +31,7 @@ namespace ChoTenMien.ADMIN
 
         protected void btnThemNhanVien_Click(object sender, EventArgs e)
         {
-            Response.Redirect("ChiTietNhanVien.aspx?Id="+1);
+            Response.Redirect("ChiTietNhanVien.aspx");
         }
 
         
