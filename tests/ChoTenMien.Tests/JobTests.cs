@@ -49,6 +49,7 @@ namespace ChoTenMien.Tests
             chiTiet.SelectNhanVienById();
             Assert.Equal("Trần Bình", chiTiet.Nv.HoTen);
             Assert.Equal("binh@a.vn", chiTiet.Nv.Email);
+            Assert.Equal(2, chiTiet.Nv.LoaiNhanVienId);
             Assert.True(DangNhap("nvbinh", "mk1"));
 
             NhanVien nv = chiTiet.Nv;
@@ -59,8 +60,10 @@ namespace ChoTenMien.Tests
             capNhat.Nv = nv;
             capNhat.Invoke();
 
+            chiTiet.Nv = new NhanVien { Id = nv.Id };
             chiTiet.SelectNhanVienById();
             Assert.Equal("binh@b.vn", chiTiet.Nv.Email);
+            Assert.True(chiTiet.Nv.IsDelete);
             danhSach.SelectNhanVien();
             Assert.Empty(Tim(danhSach.ResultSet, "nvbinh"));
             Assert.False(DangNhap("nvbinh", "mk1"));
@@ -87,6 +90,7 @@ namespace ChoTenMien.Tests
             Assert.Equal(1, process.Kh.GioiTinh);
             Assert.Equal("3/8/1995", process.Kh.NgaySinh);
             Assert.Equal("Thân thiết", process.Kh.LoaiKhachHang.TenLoaiKhachHang);
+            Assert.Equal(2, process.Kh.LoaiKhachHangId);
 
             KhachHang kh = process.Kh;
             kh.LoaiKhachHangId = 1;
@@ -94,9 +98,11 @@ namespace ChoTenMien.Tests
             kh.IsDelete = true;
             process.Update();
 
+            process.Kh = new KhachHang { Id = kh.Id };
             process.SelectById();
             Assert.Equal("Cần Thơ", process.Kh.DiaChi);
             Assert.Equal("Thường", process.Kh.LoaiKhachHang.TenLoaiKhachHang);
+            Assert.True(process.Kh.IsDelete);
             process.Select();
             Assert.Empty(Tim(process.ResultSet, "khlan"));
         }

@@ -43,6 +43,8 @@ namespace ChoTenMien.BUS
             Kh.GioiTinh = int.Parse(ResultSet.Tables[0].Rows[0]["GioiTinh"].ToString());
             Kh.NgaySinh = ResultSet.Tables[0].Rows[0]["NgaySinh"].ToString();
             Kh.DiaChi = ResultSet.Tables[0].Rows[0]["DiaChi"].ToString();
+            Kh.LoaiKhachHangId = int.Parse(ResultSet.Tables[0].Rows[0]["LoaiKhachHangId"].ToString());
+            Kh.IsDelete = bool.Parse(ResultSet.Tables[0].Rows[0]["IsDelete"].ToString());
             Kh.LoaiKhachHang = new LoaiKhachHang();
             Kh.LoaiKhachHang.TenLoaiKhachHang = ResultSet.Tables[0].Rows[0]["TenLoaiKhachHang"].ToString();
         }

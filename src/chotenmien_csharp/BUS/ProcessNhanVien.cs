@@ -41,6 +41,8 @@ namespace ChoTenMien.BUS
             Nv.HoTen = ResultSet.Tables[0].Rows[0]["HoTen"].ToString();
             Nv.Email = ResultSet.Tables[0].Rows[0]["Email"].ToString();
             Nv.DiaChi = ResultSet.Tables[0].Rows[0]["DiaChi"].ToString();
+            Nv.LoaiNhanVienId = int.Parse(ResultSet.Tables[0].Rows[0]["LoaiNhanVienId"].ToString());
+            Nv.IsDelete = bool.Parse(ResultSet.Tables[0].Rows[0]["IsDelete"].ToString());
             
         }
 

@@ -98,6 +98,8 @@ namespace ChoTenMien.TRANG_QUAN_LY
             txtHoTen.Text = bs.Kh.HoTen;
             txtDiaChi.Text = bs.Kh.DiaChi;
             ddlGioiTinh.SelectedIndex = bs.Kh.GioiTinh;
+            ddlLoaiKhachHang.SelectedValue = bs.Kh.LoaiKhachHangId.ToString();
+            chkXoaKhachHang.Checked = bs.Kh.IsDelete;
             calNgaySinh.SelectedDate = DateTime.Parse(bs.Kh.NgaySinh);
             calNgaySinh.VisibleDate = calNgaySinh.SelectedDate;
         }

@@ -92,6 +92,8 @@ namespace ChoTenMien
             txtHoTen.Text = processSelect.Nv.HoTen;
             txtEmail.Text = processSelect.Nv.Email;
             txtDiaChi.Text = processSelect.Nv.DiaChi;
+            ddlLoaiNhanVien.SelectedValue = processSelect.Nv.LoaiNhanVienId.ToString();
+            chkXoaNhanVien.Checked = processSelect.Nv.IsDelete;
 
         }
     }
