@@ -25,6 +25,12 @@ namespace ChoTenMien
         {
             if (IsValid)
             {
+                if (CalendarNgaySinh.SelectedDate == DateTime.MinValue)
+                {
+                    labelThongBao.Text = "Vui lòng chọn ngày sinh";
+                    return;
+                }
+
                 KhachHang kh = new KhachHang();
                 ProcessKhachHang bs = new ProcessKhachHang();
 

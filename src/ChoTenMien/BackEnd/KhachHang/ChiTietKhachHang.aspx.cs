@@ -26,6 +26,12 @@ namespace ChoTenMien.TRANG_QUAN_LY
         {
             if (IsValid)
             {
+                if (calNgaySinh.SelectedDate == DateTime.MinValue)
+                {
+                    labelThongBao.Text = "Vui lòng chọn ngày sinh";
+                    return;
+                }
+
                 KhachHang kh = new KhachHang();
                 ProcessKhachHang bs = new ProcessKhachHang();
 
