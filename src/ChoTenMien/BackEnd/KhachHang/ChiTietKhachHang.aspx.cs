@@ -78,7 +78,7 @@ namespace ChoTenMien.TRANG_QUAN_LY
                 kh.GioiTinh = ddlGioiTinh.SelectedItem.Text == "Nam" ? 0 : 1;
                 kh.NgaySinh = calNgaySinh.SelectedDate.ToShortDateString();
                 kh.DiaChi = txtDiaChi.Text;
-                kh.IsDelete = (chkXoaKhachHang.Checked ? 1 : 0) == 1;
+                kh.IsDelete = chkXoaKhachHang.Checked;
 
                 ProcessKhachHang bs = new ProcessKhachHang();
                 bs.Kh = kh;

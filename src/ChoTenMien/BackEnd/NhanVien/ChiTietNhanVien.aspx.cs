@@ -66,7 +66,7 @@ namespace ChoTenMien
                 nhanVien.HoTen = txtHoTen.Text;
                 nhanVien.Email = txtEmail.Text;
                 nhanVien.DiaChi = txtDiaChi.Text;
-                nhanVien.IsDelete = (chkXoaNhanVien.Checked ? 1 : 0) == 1;
+                nhanVien.IsDelete = chkXoaNhanVien.Checked;
 
                 ProcessUpdateNhanVien processUpdatenv = new ProcessUpdateNhanVien();
                 processUpdatenv.Nv = nhanVien;
