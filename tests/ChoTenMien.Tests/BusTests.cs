@@ -6,7 +6,7 @@ using Xunit;
 namespace ChoTenMien.Tests
 {
     // Runs against MariaDB with src/App_Data/ChoTenMien.sql freshly loaded (scripts/database.sh fresh).
-    public class JobTests
+    public class BusTests
     {
         private static bool DangNhap(string taiKhoan, string matKhau)
         {
